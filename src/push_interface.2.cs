@@ -310,8 +310,8 @@ namespace ams_push
         /// </summary>
         private readonly global::System.Collections.Generic.List<int> _fields = new global::System.Collections.Generic.List<int>();
         /// <summary>
-        /// Each element is its own length-prefixed tag-3 record. A null element has no tag-3 record
-        /// of its own, so a reader's list is not assured to line up with the sender's.
+        /// Each element is its own length-prefixed tag-3 record. A null element cannot be written:
+        /// protobuf-net throws ArgumentNullException when it meets one.
         /// </summary>
         private readonly global::System.Collections.Generic.List<byte[]> _fields_value = new global::System.Collections.Generic.List<byte[]>();
 
